@@ -28,8 +28,8 @@ public class Zoom : MonoBehaviour
             Camera.main.fieldOfView = Camera.main.fieldOfView + deltaFOV;
         }
 
-        if (Camera.main.fieldOfView > maxFOV) Camera.main.fieldOfView = (float) maxFOV;
-        if (Camera.main.fieldOfView < minFOV) Camera.main.fieldOfView = (float) minFOV;
+        if (Camera.main.fieldOfView > maxFOV) Camera.main.fieldOfView = maxFOV;
+        if (Camera.main.fieldOfView < minFOV) Camera.main.fieldOfView = minFOV;
     }
 
     public void Main()
